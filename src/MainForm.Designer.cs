@@ -321,6 +321,7 @@ namespace WindowsFormsApplication1 {
             this.linkLabel.TabIndex = 7;
             this.linkLabel.TabStop = true;
             this.linkLabel.Text = "http://www.contosoprint.example/dotnet/printsuite/";
+            this.linkLabel.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel_LinkClicked);
             // 
             // labelDescription
             // 
