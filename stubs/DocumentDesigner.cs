@@ -68,26 +68,34 @@ namespace Greatis.PrintSuite.Designer {
             QueryContentPageSettingsEventArgs args = new QueryContentPageSettingsEventArgs(e.PageSettings);
             foreach (PrintProvider provider in Section.Providers) provider.OnQueryPageSettings(args);
             e.PageSettings = args.PageSettings;
+            if (PrintController.IsPreview && e.PageSettings.Landscape) {
+                // Mono's preview draws a page on a bitmap of its paper size, upright: it is given the paper turned instead.
+                PaperSize paper = e.PageSettings.PaperSize;
+                e.PageSettings = (PageSettings)e.PageSettings.Clone();
+                e.PageSettings.Landscape = false;
+                e.PageSettings.PaperSize = new PaperSize(paper.PaperName, paper.Height, paper.Width);
+            }
         }
 
         protected override void OnPrintPage(PrintPageEventArgs e) {
             base.OnPrintPage(e);
             PageCount++;
-            PreviewPrintController previewController = PrintController as PreviewPrintController;
-            if (previewController != null) {
-                e.Graphics.SmoothingMode = previewController.UseAntiAlias ? SmoothingMode.AntiAlias : SmoothingMode.None;
-                e.Graphics.TextRenderingHint = previewController.UseAntiAlias ? TextRenderingHint.AntiAlias : TextRenderingHint.SingleBitPerPixelGridFit;
+            if (PrintController.IsPreview) {
+                bool antiAlias = Preview == null || Preview.UseAntiAlias;
+                e.Graphics.SmoothingMode = antiAlias ? SmoothingMode.AntiAlias : SmoothingMode.None;
+                e.Graphics.TextRenderingHint = antiAlias ? TextRenderingHint.AntiAlias : TextRenderingHint.SingleBitPerPixelGridFit;
                 PrintProviders(e, e.Graphics);
                 return;
             }
             // Mono's printer Graphics places text at the wrong scale, so the page is drawn on a 300 dpi bitmap that is then printed.
-            using (Bitmap page = new Bitmap(e.PageBounds.Width * 3, e.PageBounds.Height * 3)) {
+            Size size = e.PageSettings.Landscape ? new Size(e.PageBounds.Height, e.PageBounds.Width) : e.PageBounds.Size;
+            using (Bitmap page = new Bitmap(size.Width * 3, size.Height * 3)) {
                 using (Graphics graphics = Graphics.FromImage(page)) {
                     graphics.ScaleTransform(3, 3);
                     graphics.SmoothingMode = SmoothingMode.AntiAlias;
                     PrintProviders(e, graphics);
                 }
-                e.Graphics.DrawImage(page, e.PageBounds);
+                e.Graphics.DrawImage(page, new Rectangle(Point.Empty, size));
             }
         }
 
