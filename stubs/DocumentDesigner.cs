@@ -32,8 +32,9 @@ namespace Greatis.PrintSuite.Designer {
 
         public Document Document { get; } = new Document();
 
-        // The number of pages of the last pass.
+        // The number of pages of the last pass, and the size of the last previewed page.
         internal int PageCount { get; private set; }
+        internal Size PreviewPageSize { get; private set; }
 
         public new PageSettings DefaultPageSettings {
             get { return base.DefaultPageSettings; }
@@ -81,6 +82,7 @@ namespace Greatis.PrintSuite.Designer {
             base.OnPrintPage(e);
             PageCount++;
             if (PrintController.IsPreview) {
+                PreviewPageSize = e.PageBounds.Size;
                 bool antiAlias = Preview == null || Preview.UseAntiAlias;
                 e.Graphics.SmoothingMode = antiAlias ? SmoothingMode.AntiAlias : SmoothingMode.None;
                 e.Graphics.TextRenderingHint = antiAlias ? TextRenderingHint.AntiAlias : TextRenderingHint.SingleBitPerPixelGridFit;

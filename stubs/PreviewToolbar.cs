@@ -1,6 +1,7 @@
 // Stands in for the print library the form was written against: the toolbar that works a DocumentDesigner's Preview.
 using System;
 using System.ComponentModel;
+using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 
@@ -113,7 +114,7 @@ namespace Greatis.PrintSuite.Designer {
         // The zoom at which the preview's pages fit the control, which Preview.Zoom doesn't give while AutoZoom is on.
         // Mono's PrintPreviewControl fits a page's height into the control's height / (Rows + 1).
         private double FittedZoom() {
-            PaperSize paper = DocumentDesigner.DefaultPageSettings.PaperSize;
+            Size paper = DocumentDesigner.PreviewPageSize;
             return Math.Min((double)Preview.ClientSize.Width / (paper.Width * Preview.Columns),
                 (double)Preview.ClientSize.Height / (paper.Height * (Preview.Rows + 1)));
         }
