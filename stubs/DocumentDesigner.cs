@@ -60,8 +60,10 @@ namespace Greatis.PrintSuite.Designer {
         protected override void OnBeginPrint(PrintEventArgs e) {
             base.OnBeginPrint(e);
             sectionIndex = contentIndex = PageCount = 0;
-            foreach (PrintProvider provider in AllProviders) provider.Pages = provider.Contents = 0;
-            foreach (PrintProvider provider in AllProviders) provider.Notify(PrintProvider.BeginPrintDocumentEvent);
+            foreach (PrintProvider provider in AllProviders) {
+                provider.Pages = provider.Contents = 0;
+                provider.Notify(PrintProvider.BeginPrintDocumentEvent);
+            }
         }
 
         protected override void OnQueryPageSettings(QueryPageSettingsEventArgs e) {
