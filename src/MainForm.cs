@@ -79,6 +79,7 @@ namespace WindowsFormsApplication1 {
                     b, 
                     Format);
             }
+            Format.Dispose();
 
             // print no more then 1 page for one content and 1 content for one section
             if (e.ProviderPage == 1) {
