@@ -51,13 +51,10 @@ namespace WindowsFormsApplication1 {
         private void contentProvider_PrintContent(object sender, PrintContentEventArgs e) {
             AddLog(sender, "    PrintContent");
 
-            Rectangle b;
-           
-            Rectangle m = e.MarginBounds;
             // The panel takes the top half of the margin height. ContentBounds is then moved below
             // the panel and shrunk by the same amount, so the next piece starts underneath. With a
             // margin height of 1000 and content height 800, the panel is 500 tall and 300 remain.
-            b = new Rectangle(m.Left, e.ContentBounds.Top, e.MarginBounds.Width, e.MarginBounds.Height/2);
+            Rectangle b = new Rectangle(e.MarginBounds.Left, e.ContentBounds.Top, e.MarginBounds.Width, e.MarginBounds.Height/2);
             e.ContentBounds = new Rectangle (b.Left, b.Top + b.Height, b.Width, e.ContentBounds.Height - b.Height);            
 
             // This leaves a 10-unit gap above and below the panel, so a 500-high slot draws a
